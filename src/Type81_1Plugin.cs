@@ -1,6 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using UnityEngine;
@@ -8,8 +9,12 @@ using UnityEditor;
 
 namespace DalbeTia.Type81_1
 {
+    [BepInPlugin("DalbeTia.Type81_1", "Type81_1", "1.0.0")]
     public partial class Type81_1Plugin : BaseUnityPlugin
     {
+        private static string BasePath;
+        internal new static ManualLogSource Logger;
+
         public Type81_1Plugin()
         {
         }
@@ -24,7 +29,7 @@ namespace DalbeTia.Type81_1
         private void LoadAssets()
         {
             // Patches are applied before the asset package is registered.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "DalbeTia.Type81_1");
+            new Harmony("DalbeTia.Type81_1").PatchAll(Assembly.GetExecutingAssembly());
 
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "DalbeTia.Type81_1", "", "", "type811", "");
         }
